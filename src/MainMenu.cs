@@ -83,10 +83,11 @@ namespace dtguard
                 MessageBox.Show("パスワード設定が間違っています。", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            // ShowInTaskbar goes first: Mono maps the window again when it changes on a hidden one.
             {
                 var withBlock = this;
-                withBlock.Visible = false;
                 withBlock.ShowInTaskbar = false;
+                withBlock.Visible = false;
                 NotifyIcon1.Visible = true;
             }
             // ShowDialog blocks here until the guard form closes.
@@ -116,8 +117,8 @@ namespace dtguard
                     dtguard.My.MyProject.Forms.Guard.ShowDialog();
                     {
                         var withBlock = this;
-                        withBlock.Visible = false;
                         withBlock.ShowInTaskbar = false;
+                        withBlock.Visible = false;
                         NotifyIcon1.Visible = true;
                     }
                 }
@@ -240,6 +241,19 @@ namespace dtguard
             SaveData();
         }
 
+        private bool m_Loaded;
+
+        // The settings are read once, at start. Mono raises Load again whenever ShowInTaskbar
+        // recreates the window, which would put the saved file back over the settings in use.
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!m_Loaded)
+            {
+                m_Loaded = true;
+                base.OnLoad(e);
+            }
+        }
+
         private void MainMenu_Load(object sender, EventArgs e)
         {
             Exception ex;
@@ -341,8 +355,8 @@ namespace dtguard
             }
             {
                 var withBlock = this;
-                withBlock.Visible = false;
                 withBlock.ShowInTaskbar = false;
+                withBlock.Visible = false;
                 NotifyIcon1.Visible = true;
             }
         }
