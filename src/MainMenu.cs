@@ -42,7 +42,7 @@ namespace dtguard
             }
         }
 
-        private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
+        internal void NumericUpDown1_ValueChanged(object sender, EventArgs e)
         {
             Exception ex;
             try

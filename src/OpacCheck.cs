@@ -24,10 +24,9 @@ namespace dtguard
 
         private void OpacCheck_Load(object sender, EventArgs e)
         {
-            // The spinner's ValueChanged only fires on a change, so a new preview takes the
-            // current value itself, computed as the spinner handler and Guard_Load do.
-            this.Label1.Text = Conversions.ToString(MyProject.Forms.MainMenu.NumericUpDown1.Value) + "%";
-            this.Opacity = Conversions.ToDouble((decimal) (decimal.Divide(decimal.Subtract(new decimal(100L), MyProject.Forms.MainMenu.NumericUpDown1.Value), new decimal(100L))));
+            // The spinner's ValueChanged only fires on a change, so a new preview runs its handler
+            // once itself to take the current value.
+            MyProject.Forms.MainMenu.NumericUpDown1_ValueChanged(this, e);
         }
 
         private void OpacCheck_Shown(object sender, EventArgs e)
