@@ -154,13 +154,15 @@ namespace dtguard.Tests
                 Assert.Equal("テスト", menu.TextBox3.Text);
 
                 int guards = 0;
-                Ui.Modal(menu.cmenKIDOU.PerformClick, () => guards += MyProject.Forms.Guard.Visible ? 1 : 0, () => MyProject.Forms.Guard.Close());
-                Ui.Modal(() => DoubleClickIcon(menu, MouseButtons.Left), () => guards += MyProject.Forms.Guard.Visible ? 1 : 0, () => MyProject.Forms.Guard.Close());
+                System.Action count = () => guards += MyProject.Forms.Guard.Visible ? 1 : 0;
+                System.Action close = () => MyProject.Forms.Guard.Close();
+                Ui.Modal(menu.cmenKIDOU.PerformClick, count, close);
+                Ui.Modal(() => DoubleClickIcon(menu, MouseButtons.Left), count, close);
                 Assert.Equal(2, guards);
                 Assert.False(menu.Visible);
                 Assert.True(menu.NotifyIcon1.Visible);
 
-                Ui.Modal(() => DoubleClickIcon(menu, MouseButtons.Right), () => guards += MyProject.Forms.Guard.Visible ? 1 : 0, () => MyProject.Forms.Guard.Close());
+                Ui.Modal(() => DoubleClickIcon(menu, MouseButtons.Right), count, close);
                 Assert.Equal(2, guards);
             });
         }
