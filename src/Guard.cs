@@ -133,6 +133,12 @@ namespace dtguard
             // Records the closing time in the main menu, whatever the reason for closing: unlock,
             // countdown end or a countdown error.
             MyProject.Forms.MainMenu.LastJikoku.Text = Conversions.ToString(DateAndTime.Now);
+            // The picture Load took from the file is let go here; the next Load takes it again.
+            if (this.BackgroundImage != null)
+            {
+                this.BackgroundImage.Dispose();
+                this.BackgroundImage = null;
+            }
             GC.Collect();
         }
 

@@ -285,8 +285,9 @@ namespace dtguard
             {
                 sCsvFile = Conversions.ToString(Operators.ConcatenateObject(MyPersonalFolder, @"\Daini\DeskTopGuard\dtguard.dtguard"));
                 r = new StreamReader(sCsvFile, Encoding.Default);
+                // using closes the file when a field fails to read, too.
+                using (var withBlock = r)
                 {
-                    var withBlock = r;
                     strData = withBlock.ReadToEnd();
                     byt = Convert.FromBase64String(strData);
                     strData = Encoding.UTF8.GetString(byt);
