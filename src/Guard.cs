@@ -67,10 +67,9 @@ namespace dtguard
                     MyProject.Forms.PassWord.TextBox1.Focus();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(ex);
                 ProjectData.EndApp();
                 ProjectData.ClearProjectError();
             }
@@ -121,9 +120,8 @@ namespace dtguard
         private void Guard_DoubleClick(object sender, EventArgs e)
         {
             this.Opacity = 0.85;
-            // 0xbb8 is 3000 ms: the unlock button stays visible for 3 seconds after a
-            // double-click.
-            this.Timer1.Interval = 0xbb8;
+            // The unlock button stays visible for 3 seconds after a double-click.
+            this.Timer1.Interval = 3000;
             this.Timer1.Enabled = true;
             this.Button1.Visible = true;
         }
@@ -149,7 +147,7 @@ namespace dtguard
             // Opacity is derived from the main menu's percentage: a value of 30 gives (100 - 30) /
             // 100 = 0.7. The value is taken as a percentage of transparency, so 0 gives a fully
             // opaque cover.
-            this.Opacity = Conversions.ToDouble((decimal) (decimal.Divide(decimal.Subtract(new decimal(100L), MyProject.Forms.MainMenu.NumericUpDown1.Value), new decimal(100L))));
+            this.Opacity = Conversions.ToDouble(decimal.Divide(decimal.Subtract(new decimal(100L), MyProject.Forms.MainMenu.NumericUpDown1.Value), new decimal(100L)));
             this.ShowInTaskbar = false;
             // The original opacity is kept as text so Timer1_Tick can restore it after a
             // double-click raised it to 0.85.
@@ -183,31 +181,30 @@ namespace dtguard
             }
             else
             {
-                string str;
                 // The combo text must match one of these entries exactly. Any other text falls
                 // back to a 5-minute countdown.
-                str = MyProject.Forms.MainMenu.ComboBox1.Text;
-                if (Operators.CompareString(str, "5分", false) == 0)
+                string timerText = MyProject.Forms.MainMenu.ComboBox1.Text;
+                if (Operators.CompareString(timerText, "5分", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("0:05:00"));
                 }
-                else if (Operators.CompareString(str, "15分", false) == 0)
+                else if (Operators.CompareString(timerText, "15分", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("0:15:00"));
                 }
-                else if (Operators.CompareString(str, "30分", false) == 0)
+                else if (Operators.CompareString(timerText, "30分", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("0:30:00"));
                 }
-                else if (Operators.CompareString(str, "1時間", false) == 0)
+                else if (Operators.CompareString(timerText, "1時間", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("1:00:00"));
                 }
-                else if (Operators.CompareString(str, "2時間", false) == 0)
+                else if (Operators.CompareString(timerText, "2時間", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("2:00:00"));
                 }
-                else if (Operators.CompareString(str, "3時間", false) == 0)
+                else if (Operators.CompareString(timerText, "3時間", false) == 0)
                 {
                     this.Label1.Text = Conversions.ToString(Conversions.ToDate("3:00:00"));
                 }
@@ -225,8 +222,8 @@ namespace dtguard
                 {
                     this.Label1.Visible = false;
                 }
-                // 0x3e8 is 1000 ms, so each tick takes one second off the countdown.
-                this.Timer2.Interval = 0x3e8;
+                // Each tick takes one second off the countdown.
+                this.Timer2.Interval = 1000;
                 this.Timer2.Enabled = true;
             }
             // Any label text other than this entry is used as an image path. If the file cannot be
@@ -241,10 +238,9 @@ namespace dtguard
                     // whenever there is none.
                     this.PictureBox1.Visible = false;
                 }
-                catch (Exception exception1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(exception1);
-                    Exception exception = exception1;
+                    ProjectData.SetProjectError(ex);
                     this.BackgroundImage = null;
                     this.PictureBox1.Visible = true;
                     ProjectData.ClearProjectError();
@@ -262,7 +258,7 @@ namespace dtguard
         private void InitializeComponent()
         {
             this.components = new Container();
-            ComponentResourceManager manager1 = new ComponentResourceManager(typeof(Guard));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Guard));
             this.PictureBox1 = new PictureBox();
             this.txtPASSWORD = new TextBox();
             this.Label1 = new Label();
@@ -276,7 +272,7 @@ namespace dtguard
             ((ISupportInitialize) this.PictureBox1).BeginInit();
             base.SuspendLayout();
             this.PictureBox1.Anchor = AnchorStyles.None;
-            this.PictureBox1.Image = (Image) manager1.GetObject("PictureBox1.Image");
+            this.PictureBox1.Image = (Image) resources.GetObject("PictureBox1.Image");
             this.PictureBox1.Location = new Point(0xa4, 0xe9);
             this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new Size(0x191, 0x85);
@@ -365,7 +361,7 @@ namespace dtguard
         {
             // Restores the opacity saved at load, then hides the unlock button again. This runs 3
             // seconds after a double-click.
-            this.Opacity = Conversions.ToDouble(this.txtOPACITY.Text.ToString());
+            this.Opacity = Conversions.ToDouble(this.txtOPACITY.Text);
             this.Timer1.Enabled = false;
             this.Button1.Visible = false;
         }
@@ -397,10 +393,9 @@ namespace dtguard
                     this.Close();
                 }
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(ex);
                 this.Timer2.Enabled = false;
                 this.Close();
                 ProjectData.ClearProjectError();
