@@ -12,18 +12,15 @@ namespace dtguard
     {
         private void CheckBox1_CheckedChanged(object sender, EventArgs e)
         {
-            Exception ex, ex2;
-            bool flag = CheckBox1.Checked;
-            if (flag)
+            if (CheckBox1.Checked)
             {
                 try
                 {
                     dtguard.My.MyProject.Forms.OpacCheck.Show();
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex1);
-                    ex = ex1;
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -33,10 +30,9 @@ namespace dtguard
                 {
                     dtguard.My.MyProject.Forms.OpacCheck.Close();
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex1);
-                    ex2 = ex1;
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -44,7 +40,6 @@ namespace dtguard
 
         internal void NumericUpDown1_ValueChanged(object sender, EventArgs e)
         {
-            Exception ex;
             try
             {
                 dtguard.My.MyProject.Forms.OpacCheck.Label1.Text = Conversions.ToString(NumericUpDown1.Value) + "%";
@@ -52,10 +47,9 @@ namespace dtguard
                 // complement as a fraction: 50 gives 0.5, 80 gives 0.2, 15 gives 0.85.
                 dtguard.My.MyProject.Forms.OpacCheck.Opacity = Convert.ToDouble(decimal.Divide(decimal.Subtract(new decimal(100L), NumericUpDown1.Value), new decimal(100L)));
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                ex = ex1;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -109,7 +103,6 @@ namespace dtguard
             // Only a left-button double-click opens the guard.
             if (e.Button == MouseButtons.Left)
             {
-                Exception ex;
                 try
                 {
                     // The guard is shown before the settings window is hidden; because ShowDialog
@@ -122,10 +115,9 @@ namespace dtguard
                         NotifyIcon1.Visible = true;
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex1);
-                    ex = ex1;
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
             }
@@ -174,7 +166,7 @@ namespace dtguard
         public void SaveData()
         {
             // 保存用設定
-            string strData, strData2;
+            string strData;
             var strData3 = new string[7];
             byte[] byteData;
 
@@ -230,7 +222,6 @@ namespace dtguard
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                strData2 = ex.Message;
                 MessageBox.Show("設定は正常に保存されませんでした。", "DeskTopGuard-SAVE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
@@ -256,7 +247,6 @@ namespace dtguard
 
         private void MainMenu_Load(object sender, EventArgs e)
         {
-            Exception ex;
             try
             {
                 // UBound of the process array is count minus one, so a value above 0 means at
@@ -266,10 +256,9 @@ namespace dtguard
                     ProjectData.EndApp();
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                ex = ex1;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
 
@@ -278,7 +267,6 @@ namespace dtguard
             byte[] byt;
             string strData;
             int nLen;
-            Exception ex3;
             // Any read or parse failure, including a missing file on first run, is swallowed, and
             // the controls keep whatever values were set before the failing field.
             try
@@ -292,7 +280,7 @@ namespace dtguard
                     byt = Convert.FromBase64String(strData);
                     strData = Encoding.UTF8.GetString(byt);
 
-                    nLen = Strings.Len(strData.ToString());
+                    nLen = Strings.Len(strData);
                     // The settings record is fixed-width: message padded to 100 chars, then four
                     // 20-char fields (timer flag, timer text, remaining-time flag, opacity), then
                     // a 50-char last-unlock time, then the background path with no padding. Reads
@@ -308,10 +296,9 @@ namespace dtguard
                     withBlock.Close();
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
-                ex3 = ex2;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -380,10 +367,8 @@ namespace dtguard
 
         private void TextBox3_TextChanged(object sender, EventArgs e)
         {
-            int nUpDown;
-            nUpDown = Strings.Len(TextBox3.Text.ToString());
-            // 26 is the message box MaxLength, so the count reaches 0 at the limit.
-            Label5.Text = "残り" + Conversions.ToString(26 - nUpDown) + "文字";
+            // The count reaches 0 at the message box's MaxLength.
+            Label5.Text = "残り" + Conversions.ToString(TextBox3.MaxLength - Strings.Len(TextBox3.Text)) + "文字";
         }
     }
 }
