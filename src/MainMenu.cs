@@ -78,24 +78,18 @@ namespace dtguard
                 return;
             }
             // ShowInTaskbar goes first: Mono maps the window again when it changes on a hidden one.
-            {
-                var withBlock = this;
-                withBlock.ShowInTaskbar = false;
-                withBlock.Visible = false;
-                NotifyIcon1.Visible = true;
-            }
+            ShowInTaskbar = false;
+            Visible = false;
+            NotifyIcon1.Visible = true;
             // ShowDialog blocks here until the guard form closes.
             dtguard.My.MyProject.Forms.Guard.ShowDialog();
         }
 
         private void cmenSETTEI_Click(object sender, EventArgs e)
         {
-            {
-                var withBlock = this;
-                withBlock.Visible = true;
-                withBlock.ShowInTaskbar = true;
-                NotifyIcon1.Visible = false;
-            }
+            Visible = true;
+            ShowInTaskbar = true;
+            NotifyIcon1.Visible = false;
         }
 
         private void NotifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -108,12 +102,9 @@ namespace dtguard
                     // The guard is shown before the settings window is hidden; because ShowDialog
                     // blocks, the hide runs only after the guard closes.
                     dtguard.My.MyProject.Forms.Guard.ShowDialog();
-                    {
-                        var withBlock = this;
-                        withBlock.ShowInTaskbar = false;
-                        withBlock.Visible = false;
-                        NotifyIcon1.Visible = true;
-                    }
+                    ShowInTaskbar = false;
+                    Visible = false;
+                    NotifyIcon1.Visible = true;
                 }
                 catch (Exception ex)
                 {
@@ -263,7 +254,6 @@ namespace dtguard
             }
 
             string sCsvFile;
-            StreamReader r;
             byte[] byt;
             string strData;
             int nLen;
@@ -272,11 +262,10 @@ namespace dtguard
             try
             {
                 sCsvFile = Conversions.ToString(Operators.ConcatenateObject(MyPersonalFolder, @"\Daini\DeskTopGuard\dtguard.dtguard"));
-                r = new StreamReader(sCsvFile, Encoding.Default);
                 // using closes the file when a field fails to read, too.
-                using (var withBlock = r)
+                using (var r = new StreamReader(sCsvFile, Encoding.Default))
                 {
-                    strData = withBlock.ReadToEnd();
+                    strData = r.ReadToEnd();
                     byt = Convert.FromBase64String(strData);
                     strData = Encoding.UTF8.GetString(byt);
 
@@ -293,7 +282,7 @@ namespace dtguard
                     NumericUpDown1.Value = Conversions.ToDecimal(Strings.RTrim(strData.Substring(160, 10)));
                     LastJikoku.Text = Strings.RTrim(strData.Substring(180, 50));
                     Label4.Text = strData.Substring(230, nLen - 230);
-                    withBlock.Close();
+                    r.Close();
                 }
             }
             catch (Exception ex)
@@ -305,29 +294,22 @@ namespace dtguard
 
         private void ComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            DialogResult result;
-            string strItem;
-            strItem = ComboBox2.Text;
             // Any entry other than the black option opens the file picker; cancelling leaves
             // Label4 on its previous path.
-            if (Operators.CompareString(strItem, "なし(黒)", false) == 0)
+            if (Operators.CompareString(ComboBox2.Text, "なし(黒)", false) == 0)
             {
                 Label4.Text = "なし(黒)";
             }
             else
             {
+                OpenFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
+                OpenFileDialog1.RestoreDirectory = true;
+                OpenFileDialog1.Filter = "画像ファイル(*.jpg,*.jpeg,*.bmp)|*.jpeg;*.JPEG;*.jpg;*.JPG;*.bmp;*.BMP";
+                OpenFileDialog1.CheckFileExists = true;
+                OpenFileDialog1.CheckPathExists = true;
+                if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    var withBlock = OpenFileDialog1;
-                    withBlock.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-                    withBlock.RestoreDirectory = true;
-                    withBlock.Filter = "画像ファイル(*.jpg,*.jpeg,*.bmp)|*.jpeg;*.JPEG;*.jpg;*.JPG;*.bmp;*.BMP";
-                    withBlock.CheckFileExists = true;
-                    withBlock.CheckPathExists = true;
-                    result = withBlock.ShowDialog();
-                    if (result == DialogResult.OK)
-                    {
-                        Label4.Text = withBlock.FileName;
-                    }
+                    Label4.Text = OpenFileDialog1.FileName;
                 }
             }
         }
@@ -341,12 +323,9 @@ namespace dtguard
                 MessageBox.Show("パスワード設定が間違っています。", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            {
-                var withBlock = this;
-                withBlock.ShowInTaskbar = false;
-                withBlock.Visible = false;
-                NotifyIcon1.Visible = true;
-            }
+            ShowInTaskbar = false;
+            Visible = false;
+            NotifyIcon1.Visible = true;
         }
 
         private void menMAIL_Click(object sender, EventArgs e)
