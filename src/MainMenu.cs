@@ -158,22 +158,22 @@ namespace dtguard
         {
             // 保存用設定
             string strData;
-            var strData3 = new string[7];
+            var strPadding = new string[7];
             byte[] byteData;
 
             // Each pad is field width minus text length, so the widths only hold while every value
             // fits: the message box caps at 26 chars, well under 100, and "True"/"False" or an
             // opacity like "50" fit in 20.
-            strData3[1] = Strings.Space(100 - Strings.Len(TextBox3.Text));
-            strData3[2] = Strings.Space(20 - Strings.Len(Conversions.ToString(CheckBox2.Checked)));
-            strData3[3] = Strings.Space(20 - Strings.Len(ComboBox1.Text));
-            strData3[4] = Strings.Space(20 - Strings.Len(Conversions.ToString(CheckBox3.Checked)));
-            strData3[5] = Strings.Space(20 - Strings.Len(Conversions.ToString(NumericUpDown1.Value)));
-            strData3[6] = Strings.Space(50 - Strings.Len(LastJikoku.Text));
+            strPadding[1] = Strings.Space(100 - Strings.Len(TextBox3.Text));
+            strPadding[2] = Strings.Space(20 - Strings.Len(Conversions.ToString(CheckBox2.Checked)));
+            strPadding[3] = Strings.Space(20 - Strings.Len(ComboBox1.Text));
+            strPadding[4] = Strings.Space(20 - Strings.Len(Conversions.ToString(CheckBox3.Checked)));
+            strPadding[5] = Strings.Space(20 - Strings.Len(Conversions.ToString(NumericUpDown1.Value)));
+            strPadding[6] = Strings.Space(50 - Strings.Len(LastJikoku.Text));
 
             // The background path goes last because it is the only variable-length field; Load
             // takes everything from offset 230 to the end as the path.
-            strData = TextBox3.Text + strData3[1] + Conversions.ToString(CheckBox2.Checked) + strData3[2] + ComboBox1.Text + strData3[3] + Conversions.ToString(CheckBox3.Checked) + strData3[4] + Conversions.ToString(NumericUpDown1.Value) + strData3[5] + LastJikoku.Text + strData3[6] + Label4.Text;
+            strData = TextBox3.Text + strPadding[1] + Conversions.ToString(CheckBox2.Checked) + strPadding[2] + ComboBox1.Text + strPadding[3] + Conversions.ToString(CheckBox3.Checked) + strPadding[4] + Conversions.ToString(NumericUpDown1.Value) + strPadding[5] + LastJikoku.Text + strPadding[6] + Label4.Text;
 
             // The record is turned into UTF-8 bytes and then Base64, so the file holds only ASCII
             // and the Encoding.Default used by the writer and reader does not change the content.
@@ -253,7 +253,7 @@ namespace dtguard
                 ProjectData.ClearProjectError();
             }
 
-            string sCsvFile;
+            string sSettingsFile;
             byte[] byt;
             string strData;
             int nLen;
@@ -261,9 +261,9 @@ namespace dtguard
             // the controls keep whatever values were set before the failing field.
             try
             {
-                sCsvFile = Conversions.ToString(Operators.ConcatenateObject(MyPersonalFolder, @"\Daini\DeskTopGuard\dtguard.dtguard"));
+                sSettingsFile = Conversions.ToString(Operators.ConcatenateObject(MyPersonalFolder, @"\Daini\DeskTopGuard\dtguard.dtguard"));
                 // using closes the file when a field fails to read, too.
-                using (var r = new StreamReader(sCsvFile, Encoding.Default))
+                using (var r = new StreamReader(sSettingsFile, Encoding.Default))
                 {
                     strData = r.ReadToEnd();
                     byt = Convert.FromBase64String(strData);
